@@ -29,11 +29,11 @@ namespace SilverlightApplication1
             // skipped.
             foreach (ColumnFilterDescriptor filter in source.OfType<ColumnFilterDescriptor>())
             {
-               filters.Add(ToDynamicLinq(filter));               
+               filters.Add(string.Format("({0})", ToDynamicLinq(filter)));               
             }
 
-            // Each column's alternatives are joined with "||" without parentheses, so with two
-            // columns the service receives "A == 1 || A == 2 && B == 3".
+            // Each column's alternatives are joined with "||" in parentheses, so with two columns
+            // the service receives "(A == 1 || A == 2) && (B == 3)".
             return string.Join(" && ", filters.ToArray());
         }
 
