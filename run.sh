@@ -14,6 +14,7 @@ start_service() {
     mkdir -p .run
     fastcgi-mono-server4 /applications=/:"$root/001_WebApplication1" /socket=tcp:127.0.0.1:8091 > .run/fastcgi.log 2>&1 &
     nginx -p "$root/" -c nginx.conf -e .run/error.log &
+    trap 'kill $(jobs -p) 2> /dev/null' EXIT
 }
 
 case "${1:-}" in
@@ -21,7 +22,6 @@ case "${1:-}" in
         make_db
         dotnet build tests/Tests.csproj
         start_service
-        trap 'kill $(jobs -p) 2> /dev/null' EXIT
         for i in $(seq 60); do
             curl -sf -o /dev/null http://127.0.0.1:8090/NorthwindService.asmx?wsdl && break
             sleep 1
@@ -32,7 +32,6 @@ case "${1:-}" in
         [ -f "$db" ] || make_db
         dotnet build 001_WebApplication1/WebApplication1.csproj
         start_service
-        trap 'kill $(jobs -p) 2> /dev/null' EXIT
         echo "Serving http://127.0.0.1:8090/NorthwindService.asmx; Ctrl+C stops it."
         wait
         ;;

@@ -141,13 +141,14 @@ namespace Telerik.Windows.Data
             }
 
             var descriptor = descriptors[0];
+            var rest = descriptors.Skip(1).ToList();
             var groups = items.GroupBy(item => item.GetType().GetProperty(descriptor.Member).GetValue(item, null));
             groups = descriptor.SortDirection == ListSortDirection.Ascending
                 ? groups.OrderBy(group => group.Key)
                 : groups.OrderByDescending(group => group.Key);
             // Each group's elements are grouped by the remaining descriptors, under the group's key.
             return groups
-                .SelectMany(group => GroupBy(group, descriptors.Skip(1).ToList()), (group, element) => new KeyValuePair<object, object>(group.Key, element))
+                .SelectMany(group => GroupBy(group, rest), (group, element) => new KeyValuePair<object, object>(group.Key, element))
                 .GroupBy(pair => pair.Key, pair => pair.Value);
         }
     }

@@ -41,7 +41,11 @@ namespace System.Web.UI.WebControls
             var contextType = AppDomain.CurrentDomain.GetAssemblies()
                 .Select(assembly => assembly.GetType(owner.ContextTypeName))
                 .First(type => type != null);
-            var connectionString = ((DataContext)Activator.CreateInstance(contextType)).Connection.ConnectionString;
+            string connectionString;
+            using (var configured = (DataContext)Activator.CreateInstance(contextType))
+            {
+                connectionString = configured.Connection.ConnectionString;
+            }
 
             IQueryable rows;
             using (var context = (DataContext)Activator.CreateInstance(contextType, new SqliteConnection(connectionString)))
