@@ -99,6 +99,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AFailedReloadEndsLoadingAndTheNextChangeReloads()
+        {
+            var data = Load();
+            var unknown = new SortDescriptor { Member = "NoSuchColumn" };
+
+            data.SortDescriptors.Add(unknown);
+            Wait(replied);
+            Assert.False(data.IsLoading);
+            Assert.Equal(30, data.TotalItemCount);
+
+            data.SortDescriptors.Remove(unknown);
+            Wait(replied);
+            Assert.Equal(10, data.Cast<Customer>().Count());
+        }
+
+        [Fact]
         public void GroupedDataShowsTheGroupsUnderOrderedKeys()
         {
             var data = Load();

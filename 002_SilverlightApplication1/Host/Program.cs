@@ -20,7 +20,14 @@ namespace SilverlightApplication1.Host
             var data = context.Data;
             // Added after MyDataContext's own handler, so it runs once the new page is in place.
             var replied = new AutoResetEvent(false);
-            context.Client.GetCustomersCompleted += (sender, e) => replied.Set();
+            context.Client.GetCustomersCompleted += (sender, e) =>
+            {
+                if (e.Error != null)
+                {
+                    Console.Error.WriteLine("error: {0}", e.Error.Message);
+                }
+                replied.Set();
+            };
             context.Client.GetDistinctValuesCompleted += (sender, e) =>
             {
                 Console.WriteLine("distinct: {0}", string.Join(", ", e.Result));

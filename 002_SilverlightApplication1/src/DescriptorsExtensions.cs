@@ -59,7 +59,7 @@ namespace SilverlightApplication1
             foreach (object filter in source.DistinctFilter.DistinctValues)
             {               
                 filters.Add(
-                    string.Format("{0} == {1}", source.DistinctFilter.Member, filter.GetType() == typeof(string) ? string.Format("\"{0}\"", filter) : filter));                
+                    string.Format("{0} == {1}", source.DistinctFilter.Member, filter.GetType() == typeof(string) ? string.Format("\"{0}\"", ((string)filter).Replace("\\", "\\\\").Replace("\"", "\\\"")) : filter));                
             }
 
             return string.Join(" || ", filters.ToArray());

@@ -37,6 +37,15 @@ namespace SilverlightApplication1
 
                     Client.GetCustomersCompleted += (s, args) =>
                         {
+                            if (args.Error != null)
+                            {
+                                // A failed call keeps the current page; loading ends and the next
+                                // change reloads.
+                                _Data.SetIsLoading(false);
+                                _Data.CollectionChanged += new System.Collections.Specialized.NotifyCollectionChangedEventHandler(CollectionChanged);
+                                return;
+                            }
+
                             // Suspending notifications keeps the clear and refill from firing
                             // CollectionChanged once per item.
                             collection.SuspendNotifications();
