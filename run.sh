@@ -3,16 +3,16 @@
 set -eu
 cd "$(dirname "$0")"
 root=$(pwd)
-db=001_WebApplication1/App_Data/Northwind.db
+db=WebApplication1/App_Data/Northwind.db
 
 make_db() {
     rm -f "$db"
-    sqlite3 "$db" < 001_WebApplication1/App_Data/Northwind.sql
+    sqlite3 "$db" < WebApplication1/App_Data/Northwind.sql
 }
 
 start_service() {
     mkdir -p .run
-    fastcgi-mono-server4 /applications=/:"$root/001_WebApplication1" /socket=tcp:127.0.0.1:8091 > .run/fastcgi.log 2>&1 &
+    fastcgi-mono-server4 /applications=/:"$root/WebApplication1" /socket=tcp:127.0.0.1:8091 > .run/fastcgi.log 2>&1 &
     nginx -p "$root/" -c nginx.conf -e .run/error.log &
     trap 'kill $(jobs -p) 2> /dev/null' EXIT
 }
@@ -30,15 +30,15 @@ case "${1:-}" in
         ;;
     service)
         [ -f "$db" ] || make_db
-        dotnet build 001_WebApplication1/WebApplication1.csproj
+        dotnet build WebApplication1/WebApplication1.csproj
         start_service
         echo "Serving http://127.0.0.1:8090/NorthwindService.asmx; Ctrl+C stops it."
         wait
         ;;
     client)
         shift
-        dotnet build 002_SilverlightApplication1/Host/Host.csproj > /dev/null
-        mono 002_SilverlightApplication1/Host/bin/Host.exe "$@"
+        dotnet build SilverlightApplication1/Host/Host.csproj > /dev/null
+        mono SilverlightApplication1/Host/bin/Host.exe "$@"
         ;;
     *)
         echo "usage: ./run.sh test | ./run.sh service | ./run.sh client ACTION..." >&2
